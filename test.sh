@@ -16,6 +16,9 @@ for i in {1..300}; do
     [[ $out == *' '@(000|502) ]] && kill -0 $s 2>/dev/null && sleep 1 || break
 done
 check "the application serves requests" '[[ $out != *" "@(000|502) ]]'
+check "/Home/Unsecured shows the Unsecured page" '[[ $out == *"<h1>Unsecured</h1>"*"IsSecured: False"*" 200" ]]'
+get "/Home/Secured?password=password"
+check "the password shows the Secured page" '[[ $out == *"<h1>Secured</h1>"*"IsSecured: True"*" 200" ]]'
 kill $s; wait $s
 echo "$pass passed, $fail failed"
 ((fail == 0))

@@ -1,0 +1,7 @@
+<%@ Page Inherits="System.Web.Mvc.ViewPage" %>
+<html>
+<body>
+    <h1>Secured</h1>
+    <p>IsSecured: <%= ViewData["IsSecured"] %></p>
+</body>
+</html>
