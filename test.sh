@@ -19,6 +19,8 @@ check "the application serves requests" '[[ $out != *" "@(000|502) ]]'
 check "/Home/Unsecured shows the Unsecured page" '[[ $out == *"<h1>Unsecured</h1>"*"IsSecured: False"*" 200" ]]'
 get "/Home/Secured?password=password"
 check "the password shows the Secured page" '[[ $out == *"<h1>Secured</h1>"*"IsSecured: True"*" 200" ]]'
+get "/Home/Secured?password=wrong"
+check "a wrong password is refused" '[[ $out != *IsSecured* && $out == *" 401" ]]'
 kill $s; wait $s
 echo "$pass passed, $fail failed"
 ((fail == 0))
